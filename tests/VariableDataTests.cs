@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Reflection;
 using Xunit;
 
 /// <summary>
@@ -37,5 +40,13 @@ public class VariableDataTests
 		Assert.Null(VariableManager.Instance.GetVariable("sunrisedelay"));
 		Assert.Null(VariableManager.Instance.GetVariable("MaxUsage"));
 		Assert.Null(VariableManager.Instance.GetVariable(Farmer.State.Hoe, ObjectType.Plot, ObjectType.Stick));
+	}
+
+	[Fact]
+	public void StartSaysNoRowForArgumentsThatNameNone () {
+		StringWriter Output = new StringWriter();
+		Console.SetOut(Output);
+		typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[] { "", "ToolAxx MaxUsage", "Chopping TreePine Rock Stick", "SunRiseDelay" } });
+		Assert.Equal(new string[] { ": no row", "ToolAxx MaxUsage: no row", "Chopping TreePine Rock Stick: no row", "SunRiseDelay = 3", "" }, Output.ToString().Split(Environment.NewLine));
 	}
 }
