@@ -28,7 +28,7 @@ public class VariableDataTests
 		new VariableData().Init();
 		Assert.Null(VariableManager.Instance.GetVariable(Farmer.State.Shovel, ObjectType.Clay, ObjectType.ToolShovel));
 		VariableManager.Instance.SetVariable(Farmer.State.Shovel, ObjectType.Clay, ObjectType.ToolShovel, 7);
-		VariableManager.Instance.SetVariable(Farmer.State.Shovel, (ObjectType)(int)Tile.TileType.Clay, ObjectType.ToolShovel, 9);
+		VariableManager.Instance.SetVariable(Farmer.State.Shovel, (ObjectType)Tile.TileType.Clay, ObjectType.ToolShovel, 9);
 		Assert.Equal(1, VariableManager.Instance.GetVariable(Farmer.State.Shovel, Tile.TileType.Clay, ObjectType.ToolShovel));
 		Assert.Equal(7, VariableManager.Instance.GetVariable(Farmer.State.Shovel, ObjectType.Clay, ObjectType.ToolShovel));
 	}
